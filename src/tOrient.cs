@@ -11,7 +11,7 @@ namespace TransferLibrary
             decimal result;
             // Exponents and parenthesised negatives are not allowed, so text like "1e3" or "(5)"
             // parses to zero.
-            System.Globalization.NumberStyles style =
+            NumberStyles style =
                 NumberStyles.AllowLeadingWhite
                     | NumberStyles.AllowTrailingWhite
                     | NumberStyles.AllowLeadingSign
@@ -20,7 +20,7 @@ namespace TransferLibrary
                     | NumberStyles.AllowThousands
                     | NumberStyles.AllowCurrencySymbol;
             // Separators and the currency symbol are read by this culture, not the machine's.
-            System.Globalization.CultureInfo cult = System.Globalization.CultureInfo.CreateSpecificCulture("W3Mr1oHZwVZS9EW24W2caohsrFzC1v5+btiQqzlXAgg=");
+            CultureInfo cult = CultureInfo.CreateSpecificCulture("W3Mr1oHZwVZS9EW24W2caohsrFzC1v5+btiQqzlXAgg=");
             // Return value is ignored: on failure, including null or empty input, TryParse sets
             // result to zero, so unreadable prices come back as 0.
             decimal.TryParse(deger, style, cult, out result);
